@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Sunny.UI;
+using CT = Obsalin.TranslationStrings;
 
 namespace Obsalin {
 

@@ -5,6 +5,7 @@ using Newtonsoft.Json.Linq;
 using Sunny.UI;
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
@@ -13,6 +14,62 @@ namespace Obsalin
 {
     public partial class FrmRenmeTia : FrmWithCallBack
     {
+        /// <summary>
+        /// The session file beside the program, which Program.Main reads at the next start.
+        /// </summary>
+        public static readonly string SessionFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "session.json");
+
+        private readonly AppSession Session;
+        private readonly RenmeTia.Result Result;
+        private DateTime LastSaved;
+
+        public FrmRenmeTia(AppSession session)
+        {
+            InitializeComponent();
+            Session = session;
+            Result = new RenmeTia.Result(session, Browser, IncrementProgress);
+            LastSaved = session.LastUpdate;
+        }
+
+        private void FrmRenmeTia_Load(object sender, EventArgs e)
+        {
+            Progres.Maximum = Result.Datas.Count;
+            InitFilterUrl();
+            DetectLastProcess();
+        }
+
+        /// <summary>
+        /// Writes the session when forced or when it changed since the last write.
+        /// </summary>
+        public void SaveSession(bool force)
+        {
+            if (!force && Session.LastUpdate == LastSaved)
+                return;
+
+            LastSaved = Session.LastUpdate;
+            File.WriteAllText(SessionFile, JsonConvert.SerializeObject(Session, Formatting.Indented));
+        }
+
+        private void timerSaveSetting_Tick(object sender, EventArgs e)
+        {
+            SaveSession(false);
+        }
+
+        private void BtnProses_Click(object sender, EventArgs e)
+        {
+            if (Session.IsProcessing)
+                Session.IsStopScroll = true;
+        }
+
+        private void BtnOtherOptions_Click(object sender, EventArgs e)
+        {
+            using (var frm = new FrmRenmeTiaSetting(Session))
+            {
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                    SaveSession(true);
+            }
+        }
+
         #region "fungsi untuk user mulai di sini"
         private void DetectLastProcess()
         {

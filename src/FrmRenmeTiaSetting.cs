@@ -185,7 +185,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = text.IsSaveOnlyHasPhone;
             
             LblInterval.Text = text.Interval;
-            LblIntervalList.Text = text.GetDetail;
+            LblIntervalList.Text = text.GetList;
             LblIntervalNextPage.Text = text.NextPage;
             LblIntervalDetail.Text = text.GetDetail;
             LblSecond1.Text = text.Seconds;
