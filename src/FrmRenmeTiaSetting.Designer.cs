@@ -287,11 +287,11 @@ namespace Obsalin
             this.Tab1.Controls.Add(this.TabFilters);
             this.Tab1.Location = new System.Drawing.Point(0, 0);
             this.Tab1.Name = "Tab1";
-            this.Tab1.Size = new System.Drawing.Size(580, 420);
+            this.Tab1.Size = new System.Drawing.Size(580, 470);
             // 
             // FrmRenmeTiaSetting
             // 
-            this.ClientSize = new System.Drawing.Size(580, 465);
+            this.ClientSize = new System.Drawing.Size(580, 515);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmRenmeTiaSetting";
             this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
