@@ -5,7 +5,6 @@
 // text as a JSON string.
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
