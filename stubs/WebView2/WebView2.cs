@@ -23,14 +23,13 @@ namespace Microsoft.Web.WebView2.Core
     {
         public Stream Content { get; set; }
         public int StatusCode { get; set; }
-        public string ReasonPhrase { get; set; }
     }
 
     public class CoreWebView2Environment
     {
         public CoreWebView2WebResourceResponse CreateWebResourceResponse(Stream Content, int StatusCode, string ReasonPhrase, string Headers)
         {
-            return new CoreWebView2WebResourceResponse { Content = Content, StatusCode = StatusCode, ReasonPhrase = ReasonPhrase };
+            return new CoreWebView2WebResourceResponse { Content = Content, StatusCode = StatusCode };
         }
     }
 
@@ -44,10 +43,7 @@ namespace Microsoft.Web.WebView2.Core
         public bool IsSuccess { get; internal set; }
     }
 
-    public class CoreWebView2InitializationCompletedEventArgs : EventArgs
-    {
-        public bool IsSuccess => true;
-    }
+    public class CoreWebView2InitializationCompletedEventArgs : EventArgs { }
 
     public class CoreWebView2
     {
