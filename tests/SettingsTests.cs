@@ -105,7 +105,7 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void NonNumberIntervalIsLoggedAndLeavesTheLaterSettings()
+        public void NonNumberIntervalIsLoggedAndKeepsTheDialogFromSaving()
         {
             var session = NewSession();
             var before = session.LastUpdate;
@@ -113,6 +113,7 @@ namespace Obsalin.Tests
             {
                 dialog.Show();
                 Type(dialog, "Username", "budi");
+                Type(dialog, "IntervalListMin", "2");
                 Type(dialog, "IntervalNextPageMin", "abc");
                 Type(dialog, "IntervalDetailMax", "9");
                 Type(dialog, "FilterUrls", "*ads*");
@@ -120,9 +121,10 @@ namespace Obsalin.Tests
                 var log = Ui.DebugOutput(() => ClickOk(dialog));
 
                 Assert.Contains("btnOK Error (3)", log);
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
             }
-            Assert.Equal("budi", session.Cfg.Username);
-            Assert.Equal(1, session.Cfg.IntervalNextPageMin);
+            Assert.Equal("", session.Cfg.Username);
+            Assert.Equal(1, session.Cfg.IntervalListMin);
             Assert.Equal(5, session.Cfg.IntervalDetailMax);
             Assert.Equal(new AppSettings().FilterUrls, session.Cfg.FilterUrls);
             Assert.Equal(before, session.LastUpdate);
