@@ -294,7 +294,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(580, 515);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmRenmeTiaSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmRenmeTiaSetting_Load);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.Tab1.ResumeLayout(false);
             this.ResumeLayout(false);
